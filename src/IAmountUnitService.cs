@@ -1,5 +1,4 @@
 using Kingdee.BOS;
-using Kingdee.BOS.Util;
 using Kingdee.BOS.Rpc;
 using System.ServiceModel;
 

@@ -1,6 +1,5 @@
 using System.Data.SqlTypes;
 using Kingdee.BOS;
-using Kingdee.BOS.Util;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
 

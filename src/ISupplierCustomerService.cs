@@ -1,10 +1,6 @@
 using Kingdee.BOS;
-using Kingdee.BOS.Contracts;
 using Kingdee.BOS.Core.BusinessFlow;
 using Kingdee.BOS.Core.DynamicForm;
-using Kingdee.BOS.KDSReportEntity.BusinessEntity;
-using Kingdee.BOS.KDSReportEntity.HealthCheckIndexMng;
-using Kingdee.BOS.KDSReportEntity.Performance;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
 using Kingdee.K3.Core.SCM.SAL;

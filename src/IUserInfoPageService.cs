@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Kingdee.BOS.Orm.DataEntity;
-using Kingdee.BOS.Contracts;
 using System.ServiceModel;
 using Kingdee.BOS;
 using Kingdee.K3.Core;

@@ -2,7 +2,6 @@ using System;
 
 using Kingdee.BOS;
 using Kingdee.BOS.AOP;
-using Kingdee.BOS.Core.DynamicForm.PlugIn.Args;
 
 using Kingdee.K3.BD.Contracts.ECC;
 using Kingdee.K3.BD.Contracts.FIN;

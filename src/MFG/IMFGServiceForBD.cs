@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Kingdee.BOS;
 using Kingdee.BOS.Core.Base.Object;
-using Kingdee.BOS.Core.Metadata.PreInsertData.DataType;
 using Kingdee.BOS.Orm.DataEntity;
 using Kingdee.BOS.Rpc;
 using Kingdee.K3.Core.BD;
