@@ -61,11 +61,9 @@ namespace Kingdee.K3.BD.Contracts
                 RegisterService();
             }
 
-            // A new, empty container is used instead of _mapServer, and the key is the
-            // assembly-qualified name string rather than the Type. The mappings registered above
-            // are therefore not consulted on this path, and the empty address means no redirect.
-            ServicesContainer servicesContainer = new ServicesContainer();
-            return servicesContainer.GetService<T>(typeof(T).AssemblyQualifiedName, "");
+            // The key is the assembly-qualified name string rather than the Type, and the empty
+            // address means no redirect.
+            return _mapServer.GetService<T>(typeof(T).AssemblyQualifiedName, "");
         }
         /// <summary>
         /// 释放服务接口
@@ -91,18 +89,16 @@ namespace Kingdee.K3.BD.Contracts
         /// </summary>
         private static bool notRegistered = true;
         /// <summary>
-        /// Public and callable repeatedly: the container is replaced on every call before the flag
-        /// is tested, so a second call leaves _mapServer empty. Each entry maps an interface to
+        /// Public and callable repeatedly: only the first call creates and fills the container, and
+        /// later calls leave it as it is. Each entry maps an interface to
         /// "namespace.Class,Assembly"; the class is located by that string, so a typo or a moved
         /// class surfaces only when that service is requested.
         /// </summary>
         public static void RegisterService()
         {
-            _mapServer = new ServicesContainer();
-            // Every Add below depends on this flag still being true; once it is cleared, later
-            // calls to this method register nothing.
             if (notRegistered)
             {
+                _mapServer = new ServicesContainer();
 
 
                 #region 基础资料service
