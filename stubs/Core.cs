@@ -59,6 +59,8 @@ namespace Kingdee.BOS.Core.Enums
     {
         public enum Enu_RoundType
         {
+            HalfUp = 1,
+            Truncate = 2,
         }
     }
 }

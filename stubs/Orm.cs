@@ -1,4 +1,6 @@
 // Stand-in for the platform's ORM data types, written from this project's use of them.
+using System.Collections.Generic;
+
 namespace Kingdee.BOS.Orm
 {
     public class OperateOption
@@ -8,8 +10,23 @@ namespace Kingdee.BOS.Orm
 
 namespace Kingdee.BOS.Orm.DataEntity
 {
+    /// <summary>
+    /// A data object whose values are read and written by property name.
+    /// </summary>
     public class DynamicObject
     {
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+        public object this[string propertyName]
+        {
+            get
+            {
+                object value;
+                _values.TryGetValue(propertyName, out value);
+                return value;
+            }
+            set { _values[propertyName] = value; }
+        }
     }
 
     public class DynamicObjectCollection

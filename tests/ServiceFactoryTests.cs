@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using Kingdee.BOS;
+using Kingdee.K3.BD.App.Core;
+using Kingdee.K3.BD.Contracts;
+using Xunit;
+
+namespace Kingdee.K3.BD.Contracts.Tests
+{
+    /// <summary>
+    /// ServiceFactory keeps its registry in static state, so its tests stay in this one class,
+    /// where xunit runs them one after another.
+    /// </summary>
+    public class ServiceFactoryTests
+    {
+        [Fact]
+        public void GetCurrencyServiceResolvesTheDeployedServiceThroughTheAOPStep()
+        {
+            Context ctx = new Context();
+
+            ICurrencyService service = ServiceFactory.GetCurrencyService(ctx);
+
+            Assert.IsType<CurrencyService>(service);
+            Assert.Equal("USD", service.GetCurrencyNumberById(ctx, service.GetCurrencyIdByNumber(ctx, "USD")));
+        }
+
+        [Fact]
+        public void RegisterServiceCalledAfterServicesWereResolvedKeepsThemResolvable()
+        {
+            Context ctx = new Context();
+            ServiceFactory.GetCurrencyService(ctx);
+
+            ServiceFactory.RegisterService();
+
+            Assert.IsType<CurrencyService>(ServiceFactory.GetCurrencyService(ctx));
+        }
+
+        [Fact]
+        public void GetLocalServiceReturnsTheDeployedClass()
+        {
+            Assert.IsType<CurrencyService>(ServiceFactory.GetLocalService<ICurrencyService>());
+        }
+
+        [Fact]
+        public void CloseServiceDisposesOnlyDisposableServices()
+        {
+            DisposableService service = new DisposableService();
+
+            ServiceFactory.CloseService(service);
+            ServiceFactory.CloseService(new object());
+            ServiceFactory.CloseService(null);
+
+            Assert.True(service.Disposed);
+        }
+
+        [Fact]
+        public void HelperOfAModuleThatIsNotDeployedFailsNamingItsRegisteredClass()
+        {
+            TypeLoadException error = Assert.Throws<TypeLoadException>(() => ServiceFactory.GetDepartmentService(new Context()));
+
+            Assert.Contains("Kingdee.K3.BD.App.Core.DepartmentService", error.Message);
+        }
+
+        [Fact]
+        public void ContractMissingFromRegisterServiceIsNotResolved()
+        {
+            Assert.Throws<KeyNotFoundException>(() => ServiceFactory.GetService<IClosingAccount>(new Context()));
+        }
+
+        private class DisposableService : IDisposable
+        {
+            public bool Disposed { get; private set; }
+
+            public void Dispose()
+            {
+                Disposed = true;
+            }
+        }
+    }
+}
