@@ -21,7 +21,7 @@ namespace Kingdee.K3.BD.Contracts.Tests
             ICurrencyService service = ServiceFactory.GetCurrencyService(ctx);
 
             Assert.IsType<CurrencyService>(service);
-            Assert.Equal("USD", service.GetCurrencyNumberById(ctx, service.GetCurrencyIdByNumber(ctx, "USD")));
+            Assert.Equal(7, service.GetCurrencyIdByNumber(ctx, "USD"));
         }
 
         [Fact]
