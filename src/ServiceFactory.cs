@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 
 using Kingdee.BOS;
 using Kingdee.BOS.AOP;
@@ -35,9 +36,8 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns>服务实例</returns>
         public static T GetService<T>(Context ctx)
         {
-            // The flag is read and written without a lock, so two first callers on different
-            // threads can both run RegisterService; each run replaces _mapServer with a fresh
-            // container before refilling it.
+            // RegisterService runs under a lock, so a first caller that finds the flag still set
+            // while another thread registers waits for the container to be filled.
             if (notRegistered)
             {
                 RegisterService();
@@ -54,9 +54,9 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns>服务本地实例</returns>
         public static T GetLocalService<T>()
         {
-            // This checks _mapServer rather than notRegistered, so it only registers when the
-            // container has never been created; it does not depend on the flag GetService uses.
-            if (_mapServer == null)
+            // Like GetService, this checks the flag, which is cleared only once the container is
+            // filled.
+            if (notRegistered)
             {
                 RegisterService();
             }
@@ -87,13 +87,14 @@ namespace Kingdee.K3.BD.Contracts
         /// 服务接口注册，应用在ErpClient中，其它程序调用时必需先启用此方法，
         /// 获取服务接口时先判断此方法是否已经调用，如果未调用则在获取接口时自动调用此方法
         /// </summary>
-        private static bool notRegistered = true;
+        private static volatile bool notRegistered = true;
         /// <summary>
         /// Public and callable repeatedly: only the first call creates and fills the container, and
         /// later calls leave it as it is. Each entry maps an interface to
         /// "namespace.Class,Assembly"; the class is located by that string, so a typo or a moved
         /// class surfaces only when that service is requested.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void RegisterService()
         {
             if (notRegistered)

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
 using Kingdee.BOS;
 using Kingdee.K3.BD.App.Core;
 using Kingdee.K3.BD.Contracts;
@@ -33,6 +35,42 @@ namespace Kingdee.K3.BD.Contracts.Tests
             ServiceFactory.RegisterService();
 
             Assert.IsType<CurrencyService>(ServiceFactory.GetCurrencyService(ctx));
+        }
+
+        [Fact]
+        public void FirstCallsOnSeveralThreadsAllResolveTheService()
+        {
+            // Registration runs once a process, so each round sets its flag back as before a first call.
+            FieldInfo notRegistered = typeof(ServiceFactory).GetField("notRegistered", BindingFlags.NonPublic | BindingFlags.Static);
+            Exception error = null;
+            for (int round = 0; round < 1000 && error == null; round++)
+            {
+                notRegistered.SetValue(null, true);
+                Thread[] callers = new Thread[4];
+                Barrier barrier = new Barrier(callers.Length);
+                for (int i = 0; i < callers.Length; i++)
+                {
+                    callers[i] = new Thread(() =>
+                    {
+                        barrier.SignalAndWait();
+                        try
+                        {
+                            ServiceFactory.GetCurrencyService(new Context());
+                        }
+                        catch (Exception e)
+                        {
+                            error = e;
+                        }
+                    });
+                    callers[i].Start();
+                }
+                foreach (Thread caller in callers)
+                {
+                    caller.Join();
+                }
+            }
+
+            Assert.Null(error);
         }
 
         [Fact]
