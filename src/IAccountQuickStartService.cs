@@ -19,6 +19,8 @@ namespace Kingdee.K3.BD.Contracts
         /// <summary>
         /// 获取已起用模块
         /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(ServiceFault))]
         List<string> GetUsingModule(Context ctx);
         /// <summary>
         /// 获取当前会计年和会计期间
@@ -41,6 +43,8 @@ namespace Kingdee.K3.BD.Contracts
         /// <summary>
         /// 设置FA启用日期
         /// </summary>
+        [OperationContract]
+        [FaultContract(typeof(ServiceFault))]
         void SetFAStartTime(Context ctx, List<JSONObject> objs);
         /// <summary>
         /// 设置ER启用日期

@@ -15,8 +15,8 @@ namespace Kingdee.K3.BD.Contracts
     /// UpdateDetail, ProcessUnForBidOperate, the single-account CheckFlexIsUsed and CheckAcctIsUsed
     /// have no such attribute, so they can be called in-process but are not exposed to remote
     /// clients. Several operations are overloaded by parameter list (GetAvailableAccountID,
-    /// GetAvaliableNumbers, CheckIsFirstChild, GetAcctChildrenDetail), so each overload shares its
-    /// name with the others.
+    /// GetAvaliableNumbers, CheckIsFirstChild, GetAcctChildrenDetail), so the second overload of
+    /// each is exposed under an operation name of its own.
     /// </summary>
     [RpcServiceError]
     [ServiceContract]
@@ -176,7 +176,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <param name="lAcctTblID">科目表，不允许为0</param>
         /// <param name="strForbidStatus">是否获取禁用的科目，传入“A”表示允许获取禁用状态的科目</param>
         /// <returns>返回科目ID，没有取到返回""</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetAvailableAccountIDByOrgId")]
         [FaultContract(typeof(ServiceFault))]
         string GetAvailableAccountID(Context ctx, long orgIds, long lAcctTblID, string strForbidStatus);
 
@@ -274,7 +274,7 @@ namespace Kingdee.K3.BD.Contracts
         /// 第三个参数-可更换科目代码[数组]，第四个参数-可选择科目代码[数组]
         /// 如果存在长度不足情况，可选择科目代码中将以“&amp;"结尾的科目代码认为长度不足科目（不能从可用科目中挑选）</returns>
         [FaultContract(typeof(ServiceFault))]
-        [OperationContract]
+        [OperationContract(Name = "GetAvaliableNumbersByNumber")]
         List<string> GetAvaliableNumbers(Context ctx, string strNumber, long lAccountTableId, bool bEnableDist, int iDistType, long lUseOrgId);
 
         /// <summary>
@@ -408,9 +408,9 @@ namespace Kingdee.K3.BD.Contracts
 
         /// <summary>
         /// Batch form of GetAcctChildrenDetail taking several account IDs and returning one flat ID
-        /// list. It shares its operation name with the single-ID overload above.
+        /// list, exposed under an operation name of its own.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetAcctChildrenDetailBatch")]
         [FaultContract(typeof(ServiceFault))]
         List<long> GetAcctChildrenDetail(Context ctx, List<long> lstAcctID);
 
@@ -483,7 +483,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <param name="lngTableId">科目表ID</param>
         /// <param name="lstNumber">科目编码数组</param>
         /// <returns>是 True</returns>
-        [OperationContract]
+        [OperationContract(Name = "CheckIsFirstChildBatch")]
         [FaultContract(typeof(ServiceFault))]
         Dictionary<string, bool> CheckIsFirstChild(Context ctx, long lngTableId, List<string> lstNumber);
 

@@ -10,11 +10,12 @@ namespace Kingdee.K3.BD.Contracts
     /// Accounting-policy queries. The period methods encode a year and period as year * 1000 +
     /// period, so period 12 of year Y becomes Y * 1000 + 12. Ordering these integers therefore
     /// orders by year first, then by period. GetMaxYearPeriodByCalendar returns 0 when no voucher
-    /// exists for the period. GetAcctPolicyIdByNumber takes the policy number as a long and returns
+    /// exists for the period. GetAcctPolicyIdByNumber takes the policy number as a string and returns
     /// 0 when nothing is found, while GetAcctPolicyNumberById returns the number as a string and
     /// returns "" when nothing is found. UpdateCostAccountMenu and both TimelyEnabled overloads are
     /// not operation contracts.
     /// </summary>
+    [ServiceContract]
     public interface IAcctPolicyService
     {
         /// <summary>
@@ -81,7 +82,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <param name="acctPolicyNumber">核算策略编码</param>
         [FaultContract(typeof(ServiceFault))]
         [OperationContract]
-        long GetAcctPolicyIdByNumber(Context ctx, long acctPolicyNumber);
+        long GetAcctPolicyIdByNumber(Context ctx, string acctPolicyNumber);
 
         /// <summary>
         /// 获取凭证表和余额表中最大年月（按账簿日历计算）

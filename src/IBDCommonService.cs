@@ -203,7 +203,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <param name="lPolicyId">核算策略</param>
         /// <returns></returns>
         [FaultContract(typeof(ServiceFault))]
-        [OperationContract]
+        [OperationContract(Name = "GetGLLastPeriodByPolicy")]
         long GetGLLastPeriod(Context ctx, long lOrgId, long lPolicyId);
 
         /// <summary>

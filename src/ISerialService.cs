@@ -16,6 +16,7 @@ namespace Kingdee.K3.BD.Contracts
     /// <summary>
     /// 描述：序列号服务接口
     /// </summary>
+    [ServiceContract]
     public interface ISerialService
     {
         /// <summary>
@@ -76,7 +77,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <param name="queryParameter">扩展查询支持的查询字段</param>
         /// <param name="isExcdSavedSerials">排除保存时的序列号，保证保存序列号时候，保存成功</param>
         /// <returns>可用序列号</returns>
-        [OperationContract]
+        [OperationContract(Name = "QueryUseAbleSerialExcludeSaved")]
         [FaultContract(typeof(ServiceFault))]
         IEnumerable<SimpleSerialSnap> QueryUseAbleSerial(Context ctx,
                 Dictionary<string, bool> baseDataOrgCtl, SerialQueryParameter queryParameter, bool isExcdSavedSerials);
@@ -166,7 +167,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <param name="billInfo">单据</param>
         /// <param name="billIds">单据内码列表</param>
         /// <returns></returns>
-        [OperationContract]
+        [OperationContract(Name = "BillHaveSerialBatch")]
         [FaultContract(typeof(ServiceFault))]
         bool BillHaveSerial(Context ctx, BusinessInfo billInfo,List<long> billIds);
 

@@ -50,7 +50,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <param name="ctx"></param>
         /// <param name="positionId">职位id</param>
         /// <param name="staffId">职员id</param>
-        [OperationContract]
+        [OperationContract(Name = "LoadPositionRoleByStaff")]
         [FaultContract(typeof(ServiceFault))]
         DynamicObjectCollection LoadPositionRole(Context ctx, Int64 positionId, Int64 staffId);
 

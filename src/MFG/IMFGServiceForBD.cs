@@ -15,6 +15,7 @@ namespace Kingdee.K3.BD.Contracts.MFG
         /// base-data reference checks. Most members carry no operation attribute and are only
         /// callable in-process.
         /// </summary>
+        [ServiceContract]
         public interface IMFGServiceForBD
         {
         /// <summary>
@@ -101,11 +102,8 @@ namespace Kingdee.K3.BD.Contracts.MFG
         List<BaseDataRefResult> GetAllExitsDataRefResults(Context ctx, string baseDataFromId, List<BaseDataRefItem> datas, object id, Type pkType);
 
         /// <summary>
-        /// Generic operations cannot be exposed through WCF contracts, so this member cannot be
-        /// served as written.
+        /// Generic methods cannot be WCF operations, so this member is callable in-process only.
         /// </summary>
-        [OperationContract]
-        [FaultContract(typeof(ServiceFault))]
         List<BaseDataRefResult> GetExitsDataRefResults<T>(Context ctx, string baseDataFromId, List<BaseDataRefItem> datas, IEnumerable<T> ids, Type pkType);
 
         /// <summary>
@@ -118,15 +116,15 @@ namespace Kingdee.K3.BD.Contracts.MFG
         List<BaseDataRefItem> GetBaseDataRefItem(Context ctx, string baseDataFromId, List<ObjectTypeRef> needToCheckItems = null);
 
         /// <summary>
-        /// Single-material check. Its dictionary overload below shares the same name, so it needs
-        /// distinct WCF operation names too.
+        /// Single-material check. Its dictionary overload below is exposed under an operation name
+        /// of its own.
         /// </summary>
         [FaultContract(typeof(ServiceFault))]
         [OperationContract]
         bool CheckRefItemsIsNeedWarm(Context ctx, string formId, long materialId);
 
         [FaultContract(typeof(ServiceFault))]
-        [OperationContract]
+        [OperationContract(Name = "CheckRefItemsIsNeedWarmBatch")]
         Dictionary<long, List<string>> CheckRefItemsIsNeedWarm(Context ctx, Dictionary<long, List<string>> checkInfo);
 
         [OperationContract]

@@ -103,7 +103,7 @@ namespace Kingdee.K3.BD.Contracts.Mobile
         /// <param name="expenseOrgId"></param>
         /// <param name="contactUnitId">往来单位ID</param>
         /// <returns></returns>
-        [OperationContract]
+        [OperationContract(Name = "GetExpenseAnalysisDataByContactUnit")]
         [FaultContract(typeof(ServiceFault))]
         DynamicObjectCollection GetExpenseAnalysisData(Context ctx, long expenseOrgId, long contactUnitId);
 
