@@ -274,9 +274,7 @@ namespace Kingdee.K3.BD.Contracts
         {
             // Like the helpers below, this adds nothing beyond GetService<T>; the instance comes
             // back unwrapped, and the caller should release it with CloseService.
-            IAccountService result = GetService<IAccountService>(ctx);
-
-            return result;
+            return GetService<IAccountService>(ctx);
         }
 
         /// <summary>
@@ -286,9 +284,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IDepartmentService GetDepartmentService(Context ctx)
         {
-            IDepartmentService result = GetService<IDepartmentService>(ctx);
-
-            return result;
+            return GetService<IDepartmentService>(ctx);
         }
 
         /// <summary>
@@ -298,9 +294,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IUnitConvertService GetUnitConvertService(Context ctx)
         {
-            IUnitConvertService result = GetService<IUnitConvertService>(ctx);
-
-            return result;
+            return GetService<IUnitConvertService>(ctx);
         }
 
         /// <summary>
@@ -310,9 +304,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IExchangeRateService GetExchangeRateService(Context ctx)
         {
-            IExchangeRateService result = GetService<IExchangeRateService>(ctx);
-
-            return result;
+            return GetService<IExchangeRateService>(ctx);
         }
 
         /// <summary>
@@ -322,9 +314,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMaterialService GetMaterialService(Context ctx)
         {
-            IMaterialService result = GetService<IMaterialService>(ctx);
-
-            return result;
+            return GetService<IMaterialService>(ctx);
         }
 
         /// <summary>
@@ -334,9 +324,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IStockService GetStockService(Context ctx)
         {
-            IStockService result = GetService<IStockService>(ctx);
-
-            return result;
+            return GetService<IStockService>(ctx);
         }
 
         /// <summary>
@@ -346,9 +334,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IStaffService GetStaffService(Context ctx)
         {
-            IStaffService result = GetService<IStaffService>(ctx);
-
-            return result;
+            return GetService<IStaffService>(ctx);
         }
 
 
@@ -360,9 +346,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IBDFlexService GetFlexService(Context ctx)
         {
-            IBDFlexService result = GetService<IBDFlexService>(ctx);
-
-            return result;
+            return GetService<IBDFlexService>(ctx);
         }
 
         /// <summary>
@@ -372,9 +356,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IPaySetConditionService GetPaySetConditionService(Context ctx)
         {
-            IPaySetConditionService result = GetService<IPaySetConditionService>(ctx);
-
-            return result;
+            return GetService<IPaySetConditionService>(ctx);
         }
 
         /// <summary>
@@ -384,9 +366,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static ITaxManagementService GetTaxManagementService(Context ctx)
         {
-            ITaxManagementService result = GetService<ITaxManagementService>(ctx);
-
-            return result;
+            return GetService<ITaxManagementService>(ctx);
         }
 
         /// <summary>
@@ -396,9 +376,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IBDPostService GetBDPostService(Context ctx)
         {
-            IBDPostService result = GetService<IBDPostService>(ctx);
-
-            return result;
+            return GetService<IBDPostService>(ctx);
         }
         #endregion
 
@@ -411,9 +389,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMFGServiceForSCM GetMFGServiceForSCM(Context ctx)
         {
-            IMFGServiceForSCM result = GetService<IMFGServiceForSCM>(ctx);
-
-            return result;
+            return GetService<IMFGServiceForSCM>(ctx);
         }
 
         /// <summary>
@@ -423,9 +399,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static ISCMServiceForFIN GetSCMServiceForFIN(Context ctx)
         {
-            ISCMServiceForFIN result = GetService<ISCMServiceForFIN>(ctx);
-
-            return result;
+            return GetService<ISCMServiceForFIN>(ctx);
         }
 
         /// <summary>
@@ -435,9 +409,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IIOSServiceForOther GetIOSServiceForOther(Context ctx)
         {
-            IIOSServiceForOther result = GetService<IIOSServiceForOther>(ctx);
-
-            return result;
+            return GetService<IIOSServiceForOther>(ctx);
         }
 
         /// <summary>
@@ -447,9 +419,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static ISCMServiceForBD GetSCMServiceForBD(Context ctx)
         {
-            ISCMServiceForBD result = GetService<ISCMServiceForBD>(ctx);
-
-            return result;
+            return GetService<ISCMServiceForBD>(ctx);
         }
 
         /// <summary>
@@ -459,9 +429,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static ISCMSupplyServiceForBD GetSCMSupplyServiceForBD(Context ctx)
         {
-            ISCMSupplyServiceForBD result = GetService<ISCMSupplyServiceForBD>(ctx);
-
-            return result;
+            return GetService<ISCMSupplyServiceForBD>(ctx);
         }
 
         #endregion
@@ -473,9 +441,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IRecPayConditionService GetRecPayConditionService(Context ctx)
         {
-            IRecPayConditionService result = GetService<IRecPayConditionService>(ctx);
-
-            return result;
+            return GetService<IRecPayConditionService>(ctx);
         }
 
 
@@ -487,8 +453,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IAliService GetAliService(Context ctx)
         {
-            IAliService result = GetService<IAliService>(ctx);
-            return result;
+            return GetService<IAliService>(ctx);
         }
 
         /// <summary>
@@ -498,8 +463,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMaterialTemplateService GetMaterialTemplateService(Context ctx)
         {
-            IMaterialTemplateService result = GetService<IMaterialTemplateService>(ctx);
-            return result;
+            return GetService<IMaterialTemplateService>(ctx);
         }
 
         /// <summary>
@@ -509,8 +473,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMaterialImgChangeStorageService GetMaterialImgChangeStorageService(Context ctx)
         {
-            IMaterialImgChangeStorageService result = GetService<IMaterialImgChangeStorageService>(ctx);
-            return result;
+            return GetService<IMaterialImgChangeStorageService>(ctx);
         }
 
         /// <summary>
@@ -519,8 +482,7 @@ namespace Kingdee.K3.BD.Contracts
         /// </summary>
         public static IMaterialImageService GetMaterialImageService(Context ctx)
         {
-            IMaterialImageService result = GetService<IMaterialImageService>(ctx);
-            return result;
+            return GetService<IMaterialImageService>(ctx);
         }
 
         /// <summary>
@@ -530,9 +492,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMobileServiceForBD GetMobileServiceForBD(Context ctx)
         {
-            IMobileServiceForBD result = GetService<IMobileServiceForBD>(ctx);
-
-            return result;
+            return GetService<IMobileServiceForBD>(ctx);
         }
 
         /// <summary>
@@ -542,9 +502,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMobileServiceForSCM GetMobileServiceForSCM(Context ctx)
         {
-            IMobileServiceForSCM result = GetService<IMobileServiceForSCM>(ctx);
-
-            return result;
+            return GetService<IMobileServiceForSCM>(ctx);
         }
         /// <summary>
         /// 获取移动增值税发票服务
@@ -553,9 +511,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMobileInvoiceServiceForBD GetMobileInvoiceServiceForBD(Context ctx)
         {
-            IMobileInvoiceServiceForBD result = GetService<IMobileInvoiceServiceForBD>(ctx);
-
-            return result;
+            return GetService<IMobileInvoiceServiceForBD>(ctx);
         }
 
         /// <summary>
@@ -565,9 +521,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IMobileRiskMonitorServiceForBD GetMobileRiskMonitorServiceForBD(Context ctx)
         {
-            IMobileRiskMonitorServiceForBD result = GetService<IMobileRiskMonitorServiceForBD>(ctx);
-
-            return result;
+            return GetService<IMobileRiskMonitorServiceForBD>(ctx);
         }
 
         /// <summary>
@@ -577,9 +531,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IBudgetQueyServiceForBD GetBudgetQueyServiceForBD(Context ctx)
         {
-            IBudgetQueyServiceForBD result = GetService<IBudgetQueyServiceForBD>(ctx);
-
-            return result;
+            return GetService<IBudgetQueyServiceForBD>(ctx);
         }
 
         /// <summary>
@@ -589,9 +541,7 @@ namespace Kingdee.K3.BD.Contracts
         /// <returns></returns>
         public static IGYService GetGYService(Context ctx)
         {
-            IGYService result = GetService<IGYService>(ctx);
-
-            return result;
+            return GetService<IGYService>(ctx);
         }
 
         /// <summary>
@@ -599,9 +549,7 @@ namespace Kingdee.K3.BD.Contracts
         /// </summary>
         public static IBBCServiceForSCM GetBBCServiceForSCM(Context ctx)
         {
-            IBBCServiceForSCM result = GetService<IBBCServiceForSCM>(ctx);
-
-            return result;
+            return GetService<IBBCServiceForSCM>(ctx);
         }
     }
 }
